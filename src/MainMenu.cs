@@ -12,10 +12,8 @@ public class MainMenu : MonoBehaviour {
 	void OnGUI() {
 		GUI.skin = customSkin;
 
-		// Integer division happens before the float conversion, so a 1080-pixel width gives 10,
-		// not 10.8; layouts built from these units can fall short of the screen edge.
-		float mW = Screen.width/100;
-		float mH = Screen.height/100;
+		float mW = Screen.width/100f;
+		float mH = Screen.height/100f;
 
 		GUI.skin.button.fontSize = Screen.width/24;
 
